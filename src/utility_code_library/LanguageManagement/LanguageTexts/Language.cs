@@ -490,7 +490,7 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 
 			//  1) Get list of all the languages registered for this application
 			//     Start by getting path to the "root directory"
-			string rootPath = ApplicationProperties.ApplicationRootPath + @"\bin";
+			string rootPath = Path.Combine(ApplicationProperties.ApplicationRootPath, "bin");
 			// Setup a list of all languages we support
 			SortedList langDiritories = new SortedList(20);
 			langDiritories.Add("en","en"); // default with no translation files
