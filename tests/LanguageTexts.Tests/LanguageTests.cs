@@ -85,8 +85,13 @@ namespace LanguageTexts.Tests
 		[Fact]
 		public void SaveStateKeepsTheLanguageAndLoadStateSelectsIt()
 		{
+			// Saved before any language is selected: the default loads again
 			Language language = new Language();
 			Hashtable state = new Hashtable();
+			language.SaveState(state, false, null);
+			language.LoadState(state, false, null);
+			Assert.Equal("en", language.CultureName);
+
 			state["Language"] = "de";
 			language.LoadState(state, false, null);
 			Assert.Equal("de", language.CultureName);
@@ -160,7 +165,7 @@ namespace LanguageTexts.Tests
 			language.SerializeParameterInfo("Language", storage);
 			Assert.Equal("Language", storage["Name"]);
 			Assert.Equal("Selected Language", storage["Description"]);
-			Assert.Equal("English", storage["Value"]);
+			Assert.Equal("en", storage["Value"]);
 			Assert.Equal("Language", storage["Namespace"]);
 			Assert.Equal("none", storage["Unit"]);
 		}
@@ -174,7 +179,7 @@ namespace LanguageTexts.Tests
 
 			object val;
 			language.GetParameterByTime("Language", 5, out val);
-			Assert.Equal("English", val);
+			Assert.Equal("en", val);
 			language.GetParameterByTime("Language", 10, out val);
 			Assert.Equal("fr", val);
 			language.GetParameterByTime("Language", 15, out val);
@@ -196,7 +201,7 @@ namespace LanguageTexts.Tests
 			int cookie;
 			object val;
 			language.SubscribeEx1("Language", withValue, out cookie, out val);
-			Assert.Equal("English", val);
+			Assert.Equal("en", val);
 
 			language.CloseSubscriptionEx("Language", 7);
 			language.CloseSubscription("Language", byObject);

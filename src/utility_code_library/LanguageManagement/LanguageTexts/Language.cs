@@ -64,7 +64,7 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 				Assembly.GetExecutingAssembly());
 
 			// Add the Language parameter
-			paramProv.Add(languageParameter.Initialize("Language", "Selected Language", "English"));
+			paramProv.Add(languageParameter.Initialize("Language", "Selected Language", "en"));
 			languageParameter.AddAttribute("Namespace", "Language");
 		}
 
