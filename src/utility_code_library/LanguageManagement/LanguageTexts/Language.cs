@@ -86,13 +86,13 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 			{
 				string key = (text != null ? textNamespace + text : text);
 
-				string fileName = TranslateKey(key);
-				if(fileName == null)
+				string translation = TranslateKey(key);
+				if(translation == null)
 				{
 					return text;
 				}
 
-				translatedText = fileName;
+				translatedText = translation;
 			}
 			catch(System.Exception ex)
 			{
