@@ -172,7 +172,7 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 		/// <summary>
 		/// Subscribe to language changes
 		/// </summary>
-		/// <param name="languageUser">an object supporting the ILAnguageUser interface</param>
+		/// <param name="languageUser">an object supporting the ILanguageUser interface</param>
 		public void Advice( ManagedInterfaces.ILanguageUser languageUser )
 		{
 			OnLanguageChanged += new LanguageChanged(languageUser.OnLanguageChanged);
@@ -187,7 +187,7 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 		/// would be a good idea to call UnAdvice when done with
 		/// language changes.
 		/// </summary>
-		/// <param name="languageUser">an object supporting the ILAnguageUser interface</param>
+		/// <param name="languageUser">an object supporting the ILanguageUser interface</param>
 		public void UnAdvice( ManagedInterfaces.ILanguageUser languageUser )
 		{
 			OnLanguageChanged -= new LanguageChanged(languageUser.OnLanguageChanged);
@@ -416,16 +416,16 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 			}
 		}
 
-		private int iD;
+		private int id;
 		public int ID 
 		{
 			get
 			{
-				return this.iD;
+				return this.id;
 			}
 			set
 			{
-				this.iD = value;
+				this.id = value;
 			}
 		}
 
@@ -492,8 +492,8 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 			//     Start by getting path to the "root directory"
 			string rootPath = Path.Combine(ApplicationProperties.ApplicationRootPath, "bin");
 			// Setup a list of all languages we support
-			SortedList langDiritories = new SortedList(20);
-			langDiritories.Add("en","en"); // default with no translation files
+			SortedList languageDirectories = new SortedList(20);
+			languageDirectories.Add("en","en"); // default with no translation files
 
 			// Add all available translations
 			string[] directories = GetDirectories(rootPath);
@@ -506,14 +506,14 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 				{
 					CultureInfo cultureInfo = CultureInfo.GetCultureInfo(directory);
 					// We have one, so add to the list of languages available
-					langDiritories.Add(directory, directory);
+					languageDirectories.Add(directory, directory);
 				}
 			}
 
 			//  2) Setup the ValueList attribute
 			StringBuilder attribute = new StringBuilder(500);
 			bool first = true;
-			foreach(string value in langDiritories.Values)
+			foreach(string value in languageDirectories.Values)
 			{
 				if(first)
 				{
