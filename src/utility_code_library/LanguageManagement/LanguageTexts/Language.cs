@@ -504,7 +504,6 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 				// If not the "en" directory and this is a valid culture name then
 				if(!("en" == directory) && IsACultureName(directory))
 				{
-					CultureInfo cultureInfo = CultureInfo.GetCultureInfo(directory);
 					// We have one, so add to the list of languages available
 					languageDirectories.Add(directory, directory);
 				}
