@@ -84,7 +84,7 @@ namespace Lornevia.LanguageManagement.LanguageTexts
 			string translatedText = null;
 			try
 			{
-				string key = (text != null ? textNamespace + text : text);
+				string key = textNamespace + text;
 
 				string translation = TranslateKey(key);
 				if(translation == null)
